@@ -12,5 +12,34 @@ namespace GTR2_Championship_Manager.Properties
                 return defaultInstance;
             }
         }
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string GTR2Path
+        {
+            get
+            {
+                return ((string)(this["GTR2Path"]));
+            }
+            set
+            {
+                this["GTR2Path"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("")]
+        public string DefaultProfile
+        {
+            get
+            {
+                return ((string)(this["DefaultProfile"]));
+            }
+            set
+            {
+                this["DefaultProfile"] = value;
+            }
+        }
     }
 }

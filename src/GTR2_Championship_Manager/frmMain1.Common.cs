@@ -1,0 +1,151 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using GTR2_Championship_Manager.Properties;
+using TargaImage;
+
+namespace GTR2_Championship_Manager
+{
+    public partial class frmMain1 : Form
+    {
+        // Index into lstTmpTrackIndex of the track search's current match.
+        private int FindTrackIndex = 0;
+        private Random randomNum = new Random();
+        // The log file beside the program.
+        private string TraceFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GTR2_Championship_Manager.log");
+
+        public frmMain1()
+        {
+            InitializeComponent();
+        }
+
+        #region Game Folder
+
+        /// <summary>
+        /// Full path of a file in the GTR2 folder; the parts are Windows-style relative paths.
+        /// </summary>
+        private string GamePath(params string[] parts)
+        {
+            string path = Settings.Default.GTR2Path;
+            foreach (string part in parts)
+            {
+                path = Path.Combine(path, part.Replace('\\', Path.DirectorySeparatorChar));
+            }
+            return path;
+        }
+
+        /// <summary>
+        /// Reads "Key = Value" and Key="value" lines of a game file; comments and quotes are
+        /// dropped, the first value of a key wins.
+        /// </summary>
+        private static Dictionary<string, string> ReadKeys(string file)
+        {
+            Dictionary<string, string> keys = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+            foreach (string raw in File.ReadAllLines(file))
+            {
+                string line = raw;
+                int comment = line.IndexOf("//");
+                if (comment >= 0)
+                {
+                    line = line.Substring(0, comment);
+                }
+                int eq = line.IndexOf('=');
+                if (eq <= 0)
+                {
+                    continue;
+                }
+                string key = line.Substring(0, eq).Trim();
+                if (!keys.ContainsKey(key))
+                {
+                    keys[key] = line.Substring(eq + 1).Trim().Trim('"');
+                }
+            }
+            return keys;
+        }
+
+        #endregion
+
+        #region Value Mappings
+
+        private static readonly string[] DayNames = { "Monday", "Tuesday", "Wednesday", "Thursday", "Friday", "Saturday", "Sunday" };
+        private static readonly string[] StartModeNames = { "Standing", "Rolling" };
+        private static readonly string[] WeatherNames = { "Random", "Dry", "Overcast", "Wet" };
+        private static readonly string[] AIRealismNames = { "Low", "Real", "High", "Very High" };
+        private static readonly string[] TimeScaleNames = { "RealTime", "2x", "4x", "8x" };
+        private static readonly string[] RaceLengthNames = { "30 Minutes", "1 Hour", "2 Hours", "6 Hours", "12 Hours", "24 Hours" };
+
+        /// <summary>
+        /// A start value counts quarter hours: 40 is 10:00, 52 is 13:00.
+        /// </summary>
+        private static string StartTime(int quarters)
+        {
+            return string.Format("{0:00}:{1:00}", quarters / 4, (quarters % 4) * 15);
+        }
+
+        /// <summary>
+        /// Tire wear and fuel use: 0 Off, 1 Normal, n "nx".
+        /// </summary>
+        private static string UseRate(int value)
+        {
+            return value == 0 ? "Off" : value == 1 ? "Normal" : value + "x";
+        }
+
+        /// <summary>
+        /// The main page's difficulty band of an opponent strength.
+        /// </summary>
+        private static string Difficulty(int strength)
+        {
+            return strength < 90 ? "Novice" : strength < 100 ? "Amateur" : strength < 110 ? "Pro" : "Champion";
+        }
+
+        #endregion
+
+        #region Track Images
+
+        /// <summary>
+        /// Shows the picture of a track (path relative to GameData\Locations) in pic; lbl shows
+        /// when there is nothing to show.
+        /// </summary>
+        private void PopTrackImage(string track, Label lbl, PictureBox pic)
+        {
+            string gdb = GamePath("GameData", "Locations", track);
+            ExistState state = File.Exists(gdb) ? ExistState.Exist : ExistState.NotExist;
+            pic.Image = null;
+            if (state == ExistState.Exist)
+            {
+                string tga = Path.ChangeExtension(gdb, ".tga");
+                try
+                {
+                    if (File.Exists(tga))
+                    {
+                        pic.Image = Targa.Load(tga);
+                    }
+                }
+                catch (Exception ex)
+                {
+                    state = ExistState.InAccessible;
+                    CreateLogEntry("Track picture " + tga + " could not be read: " + ex.Message);
+                }
+            }
+
+            switch (state)
+            {
+                case ExistState.NotExist:
+                    lbl.Text = "Track does not exist";
+                    lbl.Visible = true;
+                    break;
+                case ExistState.InAccessible:
+                    lbl.Text = "Track picture not readable";
+                    lbl.Visible = true;
+                    break;
+                default:
+                    lbl.Visible = false;
+                    break;
+            }
+        }
+
+        #endregion
+    }
+}

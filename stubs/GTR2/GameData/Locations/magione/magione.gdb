@@ -1,0 +1,8 @@
+Magione
+{
+  // track layout
+  TrackName = Magione
+  Location = Magione, Italy
+  Length = 2.507 km
+  RaceLaps = 90
+}

@@ -1,0 +1,8 @@
+4Monza
+{
+  // track layout
+  TrackName = Monza 2004
+  Location = Monza, Italy
+  Length = 5.770 km
+  RaceLaps = 50
+}
