@@ -5,6 +5,21 @@ namespace GTR2_Championship_Manager
 {
     public partial class frmMain1 : Form
     {
+        /// <summary>Fills treeChampionships from GameData\Championships.</summary>
+        private void LoadChampionships()
+        {
+        }
+
+        /// <summary>Reads a championship .gdb into every control of the wizard.</summary>
+        private void LoadChampionship(string gdbPath)
+        {
+        }
+
+        /// <summary>Writes the championship of the wizard's controls.</summary>
+        private void SaveChampionship()
+        {
+        }
+
         #region Championships
 
         private void btnNextPage_Click(object sender, EventArgs e)

@@ -15,6 +15,8 @@ namespace GTR2_Championship_Manager
         private Random randomNum = new Random();
         // The log file beside the program.
         private string TraceFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GTR2_Championship_Manager.log");
+        // The .tga chosen on page 1 for the championship's picture ("" when none was chosen).
+        private string SeasonImageFile = "";
 
         public frmMain1()
         {
@@ -98,6 +100,107 @@ namespace GTR2_Championship_Manager
         private static string Difficulty(int strength)
         {
             return strength < 90 ? "Novice" : strength < 100 ? "Amateur" : strength < 110 ? "Pro" : "Champion";
+        }
+
+        #endregion
+
+        #region Pages
+
+        /// <summary>
+        /// Shows one page (the others hide), its toolbar items and the page buttons.
+        /// </summary>
+        private void ShowPage(Panel page)
+        {
+            Panel[] pages = { pnlMain, pnlOptions, pnlAbout, pnlChampDefaults, pnlTracks, pnlVehicles, pnlSTrackDet };
+            foreach (Panel p in pages)
+            {
+                p.Visible = p == page;
+            }
+
+            bool main = page == pnlMain || page == pnlOptions || page == pnlAbout;
+            foreach (ToolStripItem item in new ToolStripItem[] { tbtnNewChampionship, tbtnEditChampionship, tbtnDeleteChampionship, tbtnExpCollChampionship, tbtnAbout, tbtnOptions })
+            {
+                item.Visible = main;
+            }
+
+            // The track tools only show on page 2.
+            foreach (ToolStripItem item in new ToolStripItem[] { tlblAddRandom1, tcboRandomTracks, tlblAddRandom2, tbtnAddRandom, toolStripLabel1, tbtnAddTrack, toolStripLabel2, toolStripLabel4, tbtnEditTrackDet, tbtnRemoveAllTracks, tbtnRemoveTrack, tbtnMoveTrackUp, tbtnMoveTrackDown })
+            {
+                item.Visible = page == pnlTracks;
+            }
+
+            bool wizard = page == pnlChampDefaults || page == pnlTracks || page == pnlVehicles;
+            btnPrevPage.Enabled = wizard;
+            btnNextPage.Enabled = wizard;
+            btnPrevPage.Image = imageList1.Images[1];
+            btnNextPage.Image = imageList1.Images[page == pnlVehicles ? 4 : 0];
+            page.BringToFront();
+        }
+
+        #endregion
+
+        #region Sessions
+
+        // Session control names ("h" + prefix + name + "Day", ...) and their keys in a championship file.
+        private static readonly string[] SessionNames = { "Practice1", "Practice2", "Qual1", "Qual2", "Warmup", "Race" };
+        private static readonly string[] SessionKeys = { "Practice1", "Practice2", "Qualify1", "Qualify2", "Warmup", "Race" };
+
+        private Control SessionControl(string kind, string prefix, string session, string part)
+        {
+            return Controls.Find(kind + prefix + session + part, true)[0];
+        }
+
+        /// <summary>
+        /// The six sessions of page 1 (prefix "Def") or of the round settings (prefix "") in the
+        /// comma form of a championship file: day,start,duration[,laps][,skip]; the race has laps
+        /// and no skip.
+        /// </summary>
+        private string[] GetSessions(string prefix)
+        {
+            string[] sessions = new string[SessionNames.Length];
+            for (int i = 0; i < SessionNames.Length; i++)
+            {
+                string s = SessionNames[i];
+                List<string> values = new List<string>();
+                values.Add(((HScrollBar)SessionControl("h", prefix, s, "Day")).Value.ToString());
+                values.Add(((TrackBar)SessionControl("t", prefix, s, "Start")).Value.ToString());
+                values.Add(((TrackBar)SessionControl("t", prefix, s, "Dur")).Value.ToString());
+                if (s.StartsWith("Qual") || s == "Race")
+                {
+                    values.Add(((TrackBar)SessionControl("t", prefix, s, "Laps")).Value.ToString());
+                }
+                if (s != "Race")
+                {
+                    values.Add(((CheckBox)SessionControl("chkSkip", prefix, s, "")).Checked ? "1" : "0");
+                }
+                sessions[i] = string.Join(",", values.ToArray());
+            }
+            return sessions;
+        }
+
+        /// <summary>
+        /// Puts six sessions in the comma form of GetSessions into page 1 ("Def") or the round
+        /// settings ("").
+        /// </summary>
+        private void SetSessions(string prefix, string[] sessions)
+        {
+            for (int i = 0; i < SessionNames.Length; i++)
+            {
+                string s = SessionNames[i];
+                string[] values = sessions[i].Split(',');
+                ((HScrollBar)SessionControl("h", prefix, s, "Day")).Value = int.Parse(values[0]);
+                ((TrackBar)SessionControl("t", prefix, s, "Start")).Value = int.Parse(values[1]);
+                ((TrackBar)SessionControl("t", prefix, s, "Dur")).Value = int.Parse(values[2]);
+                int next = 3;
+                if (s.StartsWith("Qual") || s == "Race")
+                {
+                    ((TrackBar)SessionControl("t", prefix, s, "Laps")).Value = int.Parse(values[next++]);
+                }
+                if (s != "Race")
+                {
+                    ((CheckBox)SessionControl("chkSkip", prefix, s, "")).Checked = values[next] == "1";
+                }
+            }
         }
 
         #endregion

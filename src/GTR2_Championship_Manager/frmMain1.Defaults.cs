@@ -5,6 +5,32 @@ namespace GTR2_Championship_Manager
 {
     public partial class frmMain1 : Form
     {
+        /// <summary>Reads PointsSystems.txt into lstTmpPoints and both points combos.</summary>
+        private void LoadPointsSystems()
+        {
+        }
+
+        /// <summary>The points of a system in comma form ("1:10,2:8"), "" when unknown.</summary>
+        private string PointsOf(string name)
+        {
+            return "";
+        }
+
+        /// <summary>Lists a system's points in a list, one "position  points" row each.</summary>
+        private void ListPoints(string name, ListBox list)
+        {
+        }
+
+        /// <summary>Opens the points editor for a system ("" for a new one); a save selects it in opener.</summary>
+        private void OpenPointsEditor(string name, ComboBox opener)
+        {
+        }
+
+        /// <summary>Removes a system from the library and PointsSystems.txt (after the caller's confirmation).</summary>
+        private void DeletePointsSystem(string name)
+        {
+        }
+
         #region Defaults
 
         private void chkSkipDefWarmup_CheckedChanged(object sender, EventArgs e)

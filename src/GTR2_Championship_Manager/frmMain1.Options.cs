@@ -1,15 +1,49 @@
 using System;
+using System.IO;
+using GTR2_Championship_Manager.Properties;
 using System.Windows.Forms;
 
 namespace GTR2_Championship_Manager
 {
     public partial class frmMain1 : Form
     {
-        #region Options
+        #region Start
 
         private void frmMain1_Load(object sender, EventArgs e)
         {
+            CreateLogEntry("Program started");
+            ShowPage(pnlMain);
+            if (!IsGameFolder(Settings.Default.GTR2Path))
+            {
+                ShowPage(pnlOptions);
+                lblMsg.Text = "Please choose the GTR2 folder (the one holding GameData) with \"Change\".";
+                return;
+            }
+            ReloadGame();
         }
+
+        /// <summary>
+        /// True for a folder that holds the game's GameData folder.
+        /// </summary>
+        private static bool IsGameFolder(string path)
+        {
+            return !string.IsNullOrEmpty(path) && Directory.Exists(Path.Combine(path, "GameData"));
+        }
+
+        /// <summary>
+        /// Reads everything the program shows from the GTR2 folder.
+        /// </summary>
+        private void ReloadGame()
+        {
+            LoadPointsSystems();
+            LoadTracks();
+            LoadVehicles();
+            LoadChampionships();
+        }
+
+        #endregion
+
+        #region Options
 
         private void pnlOptions_VisibleChanged(object sender, EventArgs e)
         {

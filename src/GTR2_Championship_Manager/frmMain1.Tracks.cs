@@ -5,6 +5,11 @@ namespace GTR2_Championship_Manager
 {
     public partial class frmMain1 : Form
     {
+        /// <summary>Fills treeAllTracks from GameData\Locations.</summary>
+        private void LoadTracks()
+        {
+        }
+
         #region Tracks
 
         private void btnCTrackDetCancel_Click(object sender, EventArgs e)

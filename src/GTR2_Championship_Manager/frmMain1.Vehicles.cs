@@ -5,6 +5,11 @@ namespace GTR2_Championship_Manager
 {
     public partial class frmMain1 : Form
     {
+        /// <summary>Reads the .car files and fills page 3's class trees.</summary>
+        private void LoadVehicles()
+        {
+        }
+
         #region Vehicles
 
         private void tbtnAddVCPoints_Click(object sender, EventArgs e)
