@@ -10,6 +10,7 @@ namespace GTR2_Championship_Manager.Tests
         {
             using (FormHelper f = new FormHelper())
             {
+                f.Call("ShowPage", f.Get<Panel>("pnlTracks"));
                 Label lbl = f.Get<Label>("lblNoSTrackImage");
                 PictureBox pic = f.Get<PictureBox>("picSTrack");
                 f.Call("PopTrackImage", "monza\\4monza.gdb", lbl, pic);
