@@ -16,7 +16,8 @@ namespace GTR2_Championship_Manager.Tests
     /// </summary>
     public sealed class FormHelper : IDisposable
     {
-        private static readonly string Pristine = File.ReadAllText(PointsFile);
+        // The shipped library (the copy beside the program is changed by the tests).
+        private static readonly string Pristine = File.ReadAllText(Path.Combine(RepoRoot(), "src", "GTR2_Championship_Manager", "PointsSystems.txt"));
         public readonly frmMain1 Form;
         public readonly string Game;
 
