@@ -200,12 +200,11 @@ namespace GTR2_Championship_Manager
                 lblMsg.Text = "Please add at least one position with its points.";
                 return;
             }
-            // Another system of that name would make two lines of one name.
+            // The edited system is replaced; a new one replaces a system of the same name.
             int index = PointsIndex(EditedPoints);
-            if (PointsIndex(name) >= 0 && PointsIndex(name) != index)
+            if (index < 0)
             {
-                lblMsg.Text = "A points system named \"" + name + "\" already exists.";
-                return;
+                index = PointsIndex(name);
             }
 
             List<string> pairs = new List<string>();
