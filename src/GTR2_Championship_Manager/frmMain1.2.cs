@@ -139,9 +139,9 @@ namespace GTR2_Championship_Manager
                 int Num = randomNum.Next(MaxTracks);
                 Nums[i] = Num;
 
-                // Duplicates are only rejected when there are more tracks than picks; otherwise
-                // the same track can be picked again, which also keeps the loop from never ending.
-                if (MaxTracks > RandomTracks)
+                // Duplicates are rejected whenever there are at least as many tracks as picks, so
+                // the loop can always end with distinct tracks.
+                if (MaxTracks >= RandomTracks)
                 {
                     // Check to see if random number already exists in array:
                     for (int ii = 0; ii < i; ii++)
