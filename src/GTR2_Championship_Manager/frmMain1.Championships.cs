@@ -470,6 +470,8 @@ namespace GTR2_Championship_Manager
                     lblMsg.Text = "Add at least one track to the championship.";
                     return;
                 }
+                // The opponents of page 1 may have changed since the vehicles were listed.
+                ListVehicles();
                 ShowPage(pnlVehicles);
             }
             else if (pnlVehicles.Visible)
@@ -589,17 +591,25 @@ namespace GTR2_Championship_Manager
 
         private void tbtnExpCollChampionship_Click(object sender, EventArgs e)
         {
-            if (tbtnExpCollChampionship.Text == "Expand All")
+            ExpandCollapse(treeChampionships, tbtnExpCollChampionship);
+        }
+
+        /// <summary>
+        /// Expands or collapses a whole tree; the button's text and image (imageList2 8/9) swap.
+        /// </summary>
+        private void ExpandCollapse(TreeView tree, ToolStripButton button)
+        {
+            if (button.Text == "Expand All")
             {
-                treeChampionships.ExpandAll();
-                tbtnExpCollChampionship.Text = "Collapse All";
-                tbtnExpCollChampionship.Image = imageList2.Images[9];
+                tree.ExpandAll();
+                button.Text = "Collapse All";
+                button.Image = imageList2.Images[9];
             }
             else
             {
-                treeChampionships.CollapseAll();
-                tbtnExpCollChampionship.Text = "Expand All";
-                tbtnExpCollChampionship.Image = imageList2.Images[8];
+                tree.CollapseAll();
+                button.Text = "Expand All";
+                button.Image = imageList2.Images[8];
             }
         }
         #endregion

@@ -57,9 +57,6 @@ namespace GTR2_Championship_Manager
             }
 
             treeVClasses.AllowDrop = true;
-            // The opponents of page 1 may have changed when page 3 shows again.
-            pnlVehicles.VisibleChanged -= pnlVehicles_VisibleChanged;
-            pnlVehicles.VisibleChanged += pnlVehicles_VisibleChanged;
             ListVehicles();
         }
 
@@ -110,14 +107,6 @@ namespace GTR2_Championship_Manager
             lblVOpponentsVal.Text = tOpponents.Value.ToString();
             lblVOpponents.Enabled = count < tOpponents.Value + 1;
             lblVOpponentsVal.Enabled = lblVOpponents.Enabled;
-        }
-
-        private void pnlVehicles_VisibleChanged(object sender, EventArgs e)
-        {
-            if (pnlVehicles.Visible)
-            {
-                ListVehicles();
-            }
         }
 
         /// <summary>
@@ -558,18 +547,7 @@ namespace GTR2_Championship_Manager
 
         private void tbtnExpCollClass_Click(object sender, EventArgs e)
         {
-            if (tbtnExpCollClass.Text == "Expand All")
-            {
-                treeVehicles.ExpandAll();
-                tbtnExpCollClass.Text = "Collapse All";
-                tbtnExpCollClass.Image = imageList2.Images[9];
-            }
-            else
-            {
-                treeVehicles.CollapseAll();
-                tbtnExpCollClass.Text = "Expand All";
-                tbtnExpCollClass.Image = imageList2.Images[8];
-            }
+            ExpandCollapse(treeVehicles, tbtnExpCollClass);
         }
 
         #endregion
