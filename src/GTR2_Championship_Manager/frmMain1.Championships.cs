@@ -49,7 +49,7 @@ namespace GTR2_Championship_Manager
                 node.Tag = gdb;
                 foreach (Dictionary<string, string> round in rounds)
                 {
-                    node.Nodes.Add(TrackNameOf(round["Track"])).Tag = round["Track"];
+                    node.Nodes.Add(RoundText(round["Track"])).Tag = round["Track"];
                 }
                 nodes.Add(node);
             }
@@ -109,18 +109,6 @@ namespace GTR2_Championship_Manager
             return champ ?? new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
         }
 
-        /// <summary>The TrackName of an installed track (path relative to GameData\Locations), else the path.</summary>
-        private string TrackNameOf(string track)
-        {
-            string gdb = GamePath("GameData", "Locations", track);
-            string name;
-            if (File.Exists(gdb) && ReadKeys(gdb).TryGetValue("TrackName", out name))
-            {
-                return name;
-            }
-            return track;
-        }
-
         /// <summary>Reads a championship .gdb into every control of the wizard.</summary>
         private void LoadChampionship(string gdbPath)
         {
@@ -170,7 +158,7 @@ namespace GTR2_Championship_Manager
                 {
                     tag.Add(round["TrackTimes"] == "1" ? round[SessionKeys[i]] : sessions[i]);
                 }
-                treeSTracks.Nodes.Add(TrackNameOf(round["Track"])).Tag = string.Join("`", tag.ToArray());
+                treeSTracks.Nodes.Add(RoundText(round["Track"])).Tag = string.Join("`", tag.ToArray());
             }
 
             // Include/exclude checks and special classes.
@@ -213,20 +201,6 @@ namespace GTR2_Championship_Manager
             }
         }
 
-        /// <summary>The checked class keywords of an include/exclude tree in comma form.</summary>
-        private static string CheckedClasses(TreeView tree)
-        {
-            List<string> list = new List<string>();
-            foreach (TreeNode node in tree.Nodes)
-            {
-                if (node.Checked)
-                {
-                    list.Add(node.Text);
-                }
-            }
-            return string.Join(",", list.ToArray());
-        }
-
         /// <summary>A file beside a championship's .gdb: "&lt;Name&gt;" + suffix.</summary>
         private static string ChampionshipFile(string gdb, string suffix)
         {
@@ -250,8 +224,8 @@ namespace GTR2_Championship_Manager
             }
             lines.Add("  PointsSystem = " + cboDefaultPoints.Text);
             lines.Add("  Points = " + PointsOf(cboDefaultPoints.Text));
-            lines.Add("  Include = " + CheckedClasses(treeSVInclude));
-            lines.Add("  Exclude = " + CheckedClasses(treeSVExclude));
+            lines.Add("  Include = " + string.Join(",", CheckedKeywords(treeSVInclude).ToArray()));
+            lines.Add("  Exclude = " + string.Join(",", CheckedKeywords(treeSVExclude).ToArray()));
             string[] sessions = GetSessions("Def");
             for (int i = 0; i < SessionKeys.Length; i++)
             {
@@ -305,13 +279,8 @@ namespace GTR2_Championship_Manager
                 lines.Add("  }");
 
                 // Description line: track (location) - race day and time, laps or minutes.
-                string track = GamePath("GameData", "Locations", tag[0]);
                 string location;
-                string where = tag[0];
-                if (File.Exists(track))
-                {
-                    where = ReadKeys(track).TryGetValue("Location", out location) ? node.Text + " (" + location + ")" : node.Text;
-                }
+                string where = InstalledTrack(tag[0]) == null ? tag[0] : TrackKeys(tag[0]).TryGetValue("Location", out location) ? node.Text + " (" + location + ")" : node.Text;
                 string[] race = tag[16].Split(',');
                 info.Add(string.Format("{0}. {1} - {2} {3}, {4}", node.Index + 1, where, DayNames[int.Parse(race[0])], StartTime(int.Parse(race[1])), tag[1] == "1" ? race[2] + " minutes" : race[3] + " laps"));
             }

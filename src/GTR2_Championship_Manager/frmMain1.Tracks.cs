@@ -15,7 +15,6 @@ namespace GTR2_Championship_Manager
         // StartFromPreviousFinish, NoPoints, DoublePoints, NoDNFCars, LapsAdded, Weather, StartMode,
         // MaxVehicles, TrackTimes.
         private const string NewRoundSettings = "0`0`0`0`0`0`1`0`60`0";
-        private static readonly string[] RoundFlags = { "Endurance", "StartFromPreviousFinish", "NoPoints", "DoublePoints", "NoDNFCars", "LapsAdded" };
         // Length in km of the track of the round being edited.
         private double RoundTrackKm = 0;
 
@@ -303,9 +302,10 @@ namespace GTR2_Championship_Manager
             if (round)
             {
                 lstCTrackDet.Items.Add("");
-                for (int i = 0; i < RoundFlags.Length; i++)
+                // The six yes/no flags come first in RoundKeys.
+                for (int i = 0; i < 6; i++)
                 {
-                    lstCTrackDet.Items.Add(RoundFlags[i] + " = " + (tag[i + 1] == "1" ? "Yes" : "No"));
+                    lstCTrackDet.Items.Add(RoundKeys[i] + " = " + (tag[i + 1] == "1" ? "Yes" : "No"));
                 }
                 lstCTrackDet.Items.Add("Weather = " + WeatherNames[int.Parse(tag[7])]);
                 lstCTrackDet.Items.Add("StartMode = " + StartModeNames[int.Parse(tag[8])]);
@@ -406,7 +406,7 @@ namespace GTR2_Championship_Manager
             tbtnEditTrackDet_Click(sender, e);
         }
 
-        /// <summary>The check boxes of the round's flags, in the order of RoundFlags.</summary>
+        /// <summary>The check boxes of the round's flags, in the order of RoundKeys.</summary>
         private CheckBox[] RoundFlagBoxes()
         {
             return new CheckBox[] { chkEndurance, chkSpecialEventCont, chkNoPoints, chkDoublePoints, chkDiscardDamaged, chkLapsAdded };
