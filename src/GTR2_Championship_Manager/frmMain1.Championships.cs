@@ -525,6 +525,11 @@ namespace GTR2_Championship_Manager
             {
                 PopTrackImage(node.Tag.ToString(), lblMainNoTrackImage, picMainTrack);
             }
+            else
+            {
+                picMainTrack.Image = null;
+                lblMainNoTrackImage.Visible = false;
+            }
         }
 
         private void tbtnNewChampionship_Click(object sender, EventArgs e)
