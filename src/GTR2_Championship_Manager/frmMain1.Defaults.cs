@@ -420,22 +420,34 @@ namespace GTR2_Championship_Manager
 
         private void tbtnEditDefPoints_Click(object sender, EventArgs e)
         {
-            if (cboDefaultPoints.SelectedIndex < 0)
-            {
-                lblMsg.Text = "Please select a points system first.";
-                return;
-            }
-            OpenPointsEditor(cboDefaultPoints.Text, cboDefaultPoints);
+            EditPointsOf(cboDefaultPoints);
         }
 
         private void tbtnDeleteDefPoints_Click(object sender, EventArgs e)
         {
-            if (cboDefaultPoints.SelectedIndex < 0)
+            DeletePointsOf(cboDefaultPoints);
+        }
+
+        /// <summary>Opens the editor with the system chosen in a points combo (page 1 or page 3).</summary>
+        private void EditPointsOf(ComboBox combo)
+        {
+            if (combo.SelectedIndex < 0)
             {
                 lblMsg.Text = "Please select a points system first.";
                 return;
             }
-            string name = cboDefaultPoints.Text;
+            OpenPointsEditor(combo.Text, combo);
+        }
+
+        /// <summary>Deletes the system chosen in a points combo after confirmation.</summary>
+        private void DeletePointsOf(ComboBox combo)
+        {
+            if (combo.SelectedIndex < 0)
+            {
+                lblMsg.Text = "Please select a points system first.";
+                return;
+            }
+            string name = combo.Text;
             if (MessageBox.Show("Delete the points system \"" + name + "\"?", "Delete Points System", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 DeletePointsSystem(name);

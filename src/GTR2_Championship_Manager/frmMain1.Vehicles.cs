@@ -354,25 +354,12 @@ namespace GTR2_Championship_Manager
 
         private void tbtnEditVCPoints_Click(object sender, EventArgs e)
         {
-            if (cboPointSystem.SelectedIndex < 0)
-            {
-                lblMsg.Text = "Please choose a points system first.";
-                return;
-            }
-            OpenPointsEditor(cboPointSystem.Text, cboPointSystem);
+            EditPointsOf(cboPointSystem);
         }
 
         private void tbtnDeleteVCPoints_Click(object sender, EventArgs e)
         {
-            if (cboPointSystem.SelectedIndex < 0)
-            {
-                lblMsg.Text = "Please choose a points system first.";
-                return;
-            }
-            if (MessageBox.Show("Delete the points system \"" + cboPointSystem.Text + "\"?", "Delete Points System", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
-            {
-                DeletePointsSystem(cboPointSystem.Text);
-            }
+            DeletePointsOf(cboPointSystem);
         }
 
         #endregion
