@@ -338,7 +338,7 @@ namespace GTR2_Championship_Manager
             }
             if (installed)
             {
-                lblMsg.Text = "A championship named \"" + name + "\" is already installed.";
+                ShowMessage("A championship named \"" + name + "\" is already installed.");
                 return;
             }
             ResetWizard();
@@ -436,7 +436,7 @@ namespace GTR2_Championship_Manager
             {
                 if (treeSTracks.Nodes.Count == 0)
                 {
-                    lblMsg.Text = "Add at least one track to the championship.";
+                    ShowMessage("Add at least one track to the championship.");
                     return;
                 }
                 // The opponents of page 1 may have changed since the vehicles were listed.
@@ -541,7 +541,7 @@ namespace GTR2_Championship_Manager
         {
             if (treeChampionships.SelectedNode == null)
             {
-                lblMsg.Text = "Select a championship to edit.";
+                ShowMessage("Select a championship to edit.");
                 return;
             }
             TreeNode node = treeChampionships.SelectedNode.Parent ?? treeChampionships.SelectedNode;
@@ -553,7 +553,7 @@ namespace GTR2_Championship_Manager
         {
             if (treeChampionships.SelectedNode == null)
             {
-                lblMsg.Text = "Select a championship to delete.";
+                ShowMessage("Select a championship to delete.");
                 return;
             }
             TreeNode node = treeChampionships.SelectedNode.Parent ?? treeChampionships.SelectedNode;

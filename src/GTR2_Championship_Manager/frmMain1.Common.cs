@@ -17,6 +17,8 @@ namespace GTR2_Championship_Manager
         private string TraceFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GTR2_Championship_Manager.log");
         // The .tga chosen on page 1 for the championship's picture ("" when none was chosen).
         private string SeasonImageFile = "";
+        // When the last message was written into lblMsg; help waits three seconds after it.
+        private DateTime MessageTime = DateTime.MinValue;
 
         public frmMain1()
         {
@@ -135,6 +137,30 @@ namespace GTR2_Championship_Manager
             btnPrevPage.Image = imageList1.Images[1];
             btnNextPage.Image = imageList1.Images[page == pnlVehicles ? 4 : 0];
             page.BringToFront();
+        }
+
+        #endregion
+
+        #region Help Line
+
+        /// <summary>
+        /// Writes a message into lblMsg and notes the time, so the help that follows the click does not hide it.
+        /// </summary>
+        private void ShowMessage(string text)
+        {
+            lblMsg.Text = text;
+            MessageTime = DateTime.Now;
+        }
+
+        /// <summary>
+        /// Writes a control's help into lblMsg, unless a message was written less than three seconds ago.
+        /// </summary>
+        private void ShowHelp(string text)
+        {
+            if ((DateTime.Now - MessageTime).TotalSeconds >= 3)
+            {
+                lblMsg.Text = text;
+            }
         }
 
         #endregion

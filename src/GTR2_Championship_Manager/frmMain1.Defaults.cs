@@ -192,12 +192,12 @@ namespace GTR2_Championship_Manager
             string name = txtPointsName.Text.Trim();
             if (name == "")
             {
-                lblMsg.Text = "Please give the points system a name.";
+                ShowMessage("Please give the points system a name.");
                 return;
             }
             if (lstNewPoints.Items.Count == 0)
             {
-                lblMsg.Text = "Please add at least one position with its points.";
+                ShowMessage("Please add at least one position with its points.");
                 return;
             }
             // The edited system is replaced; a new one replaces a system of the same name.
@@ -433,7 +433,7 @@ namespace GTR2_Championship_Manager
         {
             if (combo.SelectedIndex < 0)
             {
-                lblMsg.Text = "Please select a points system first.";
+                ShowMessage("Please select a points system first.");
                 return;
             }
             OpenPointsEditor(combo.Text, combo);
@@ -444,7 +444,7 @@ namespace GTR2_Championship_Manager
         {
             if (combo.SelectedIndex < 0)
             {
-                lblMsg.Text = "Please select a points system first.";
+                ShowMessage("Please select a points system first.");
                 return;
             }
             string name = combo.Text;

@@ -18,7 +18,7 @@ namespace GTR2_Championship_Manager
             if (!IsGameFolder(Settings.Default.GTR2Path))
             {
                 ShowPage(pnlOptions);
-                lblMsg.Text = "Please choose the GTR2 folder (the one holding GameData) with \"Change\".";
+                ShowMessage("Please choose the GTR2 folder (the one holding GameData) with \"Change\".");
                 return;
             }
             ReloadGame();
@@ -138,7 +138,7 @@ namespace GTR2_Championship_Manager
             string plr = DefaultProfileFile();
             if (plr == "")
             {
-                lblMsg.Text = "Please set a default profile first.";
+                ShowMessage("Please set a default profile first.");
                 return;
             }
 
@@ -157,14 +157,14 @@ namespace GTR2_Championship_Manager
         {
             if (cboProfiles.SelectedIndex < 0)
             {
-                lblMsg.Text = "Please select a profile.";
+                ShowMessage("Please select a profile.");
                 return;
             }
 
             Settings.Default.DefaultProfile = cboProfiles.Text;
             Settings.Default.Save();
             ReadProfileSettings();
-            lblMsg.Text = cboProfiles.Text + " is now the default profile.";
+            ShowMessage(cboProfiles.Text + " is now the default profile.");
         }
 
         private void hPLRRacerDistance_Scroll(object sender, ScrollEventArgs e)
@@ -208,7 +208,7 @@ namespace GTR2_Championship_Manager
         {
             if (!IsGameFolder(folder))
             {
-                lblMsg.Text = folder + " is not the GTR2 folder: it holds no GameData folder.";
+                ShowMessage(folder + " is not the GTR2 folder: it holds no GameData folder.");
                 return;
             }
 
@@ -217,7 +217,7 @@ namespace GTR2_Championship_Manager
             CreateLogEntry("GTR2 path changed to " + folder);
             ReloadGame();
             pnlOptions_VisibleChanged(this, EventArgs.Empty);
-            lblMsg.Text = "GTR2 path set to " + folder;
+            ShowMessage("GTR2 path set to " + folder);
         }
 
         #endregion

@@ -144,7 +144,7 @@ namespace GTR2_Championship_Manager
         {
             if (treeAllTracks.SelectedNode == null)
             {
-                lblMsg.Text = "Select a track to add first.";
+                ShowMessage("Select a track to add first.");
                 return;
             }
             AddRound(treeAllTracks.SelectedNode.Tag.ToString(), treeSTracks.Nodes.Count);
@@ -159,7 +159,7 @@ namespace GTR2_Championship_Manager
         {
             if (treeSTracks.SelectedNode == null)
             {
-                lblMsg.Text = "Select a championship track to remove first.";
+                ShowMessage("Select a championship track to remove first.");
                 return;
             }
             RemoveRound(treeSTracks.SelectedNode);
@@ -178,7 +178,7 @@ namespace GTR2_Championship_Manager
             TreeNode node = treeSTracks.SelectedNode;
             if (node == null)
             {
-                lblMsg.Text = "Select a championship track to move first.";
+                ShowMessage("Select a championship track to move first.");
             }
             else if (node.Index > 0)
             {
@@ -191,7 +191,7 @@ namespace GTR2_Championship_Manager
             TreeNode node = treeSTracks.SelectedNode;
             if (node == null)
             {
-                lblMsg.Text = "Select a championship track to move first.";
+                ShowMessage("Select a championship track to move first.");
             }
             else if (node.Index < treeSTracks.Nodes.Count - 1)
             {
@@ -395,7 +395,7 @@ namespace GTR2_Championship_Manager
         {
             if (treeSTracks.SelectedNode == null)
             {
-                lblMsg.Text = "Select a championship track to edit first.";
+                ShowMessage("Select a championship track to edit first.");
                 return;
             }
             EditRound(treeSTracks.SelectedNode);

@@ -173,7 +173,7 @@ namespace GTR2_Championship_Manager
             TreeNode category = SelectedCategory();
             if (category == null)
             {
-                lblMsg.Text = "Please select a category first.";
+                ShowMessage("Please select a category first.");
             }
             return category;
         }
@@ -218,7 +218,7 @@ namespace GTR2_Championship_Manager
             {
                 return false;
             }
-            lblMsg.Text = "A category named \"" + name + "\" already exists.";
+            ShowMessage("A category named \"" + name + "\" already exists.");
             return true;
         }
 
@@ -250,7 +250,7 @@ namespace GTR2_Championship_Manager
                 pnlEditClasses.Visible = true;
                 pnlEditClasses.Enabled = true;
                 pnlEditClasses.BringToFront();
-                lblMsg.Text = "Double-click a class to add it to the category.";
+                ShowMessage("Double-click a class to add it to the category.");
             }
         }
 
@@ -278,7 +278,7 @@ namespace GTR2_Championship_Manager
             // A class node goes alone; a category goes with all it holds.
             if (treeSpecClasses.SelectedNode == null)
             {
-                lblMsg.Text = "Please select a special class or a category first.";
+                ShowMessage("Please select a special class or a category first.");
                 return;
             }
             treeSpecClasses.SelectedNode.Remove();
@@ -340,7 +340,7 @@ namespace GTR2_Championship_Manager
             }
             if (cboPointSystem.SelectedIndex < 0)
             {
-                lblMsg.Text = "Please choose a points system first.";
+                ShowMessage("Please choose a points system first.");
                 return;
             }
             SetCategoryPart(category, 0, cboPointSystem.Text);
@@ -438,7 +438,7 @@ namespace GTR2_Championship_Manager
             }
             if (HasNode(treeVClasses.Nodes, keyword))
             {
-                lblMsg.Text = "The class \"" + keyword + "\" already exists.";
+                ShowMessage("The class \"" + keyword + "\" already exists.");
                 return;
             }
             treeVClasses.SelectedNode = treeVClasses.Nodes.Add(keyword);
@@ -455,7 +455,7 @@ namespace GTR2_Championship_Manager
         {
             if (treeVClasses.SelectedNode == null || treeVehicles.SelectedNode == null)
             {
-                lblMsg.Text = "Please select a class and a vehicle group first.";
+                ShowMessage("Please select a class and a vehicle group first.");
                 return;
             }
             AddClassToGroup(treeVClasses.SelectedNode.Text, GroupOf(treeVehicles.SelectedNode));
@@ -466,7 +466,7 @@ namespace GTR2_Championship_Manager
             TreeNode node = treeVehicles.SelectedNode;
             if (node == null || node.Parent == null)
             {
-                lblMsg.Text = "Please select a class of a vehicle group first.";
+                ShowMessage("Please select a class of a vehicle group first.");
                 return;
             }
             RemoveClassFromGroup(node.Text, node.Parent.Text);

@@ -6,7 +6,7 @@ namespace GTR2_Championship_Manager.Tests
     public class HelpTests
     {
         [Fact]
-        public void MouseMoveShowsHelpAndBackgroundClearsIt()
+        public void MouseMoveShowsHelpBackgroundClearsItAndAFreshMessageStays()
         {
             using (FormHelper f = new FormHelper())
             {
@@ -16,6 +16,12 @@ namespace GTR2_Championship_Manager.Tests
                 Assert.Contains("Add the selected track", msg.Text);
                 f.Call("panel1_MouseMove", f.Form, e);
                 Assert.Equal("", msg.Text);
+
+                // The MouseMove that follows a click leaves the click's message readable.
+                f.Get<TreeView>("treeChampionships").SelectedNode = null;
+                f.Call("tbtnEditChampionship_Click");
+                f.Call("tbtnEditChampionship_MouseMove", f.Form, e);
+                Assert.Equal("Select a championship to edit.", msg.Text);
             }
         }
     }
