@@ -400,6 +400,7 @@ namespace GTR2_Championship_Manager
             this.lblClassification.TabIndex = 18;
             this.lblClassification.Text = "Vehicle Classification";
 
+            this.treeVClasses.AllowDrop = true;
             this.treeVClasses.HideSelection = false;
             this.treeVClasses.Location = new System.Drawing.Point(6, 45);
             this.treeVClasses.Name = "treeVClasses";

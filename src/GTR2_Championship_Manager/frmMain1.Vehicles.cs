@@ -56,7 +56,6 @@ namespace GTR2_Championship_Manager
                 }
             }
 
-            treeVClasses.AllowDrop = true;
             ListVehicles();
         }
 

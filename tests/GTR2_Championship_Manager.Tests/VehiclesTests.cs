@@ -143,6 +143,7 @@ namespace GTR2_Championship_Manager.Tests
                 f.Call("AddVehicleClass", "GT1");
                 Assert.Contains("already exists", f.Get<Label>("lblMsg").Text);
                 TreeView classes = f.Get<TreeView>("treeVClasses");
+                Assert.True(classes.AllowDrop);
                 Assert.Equal(1, classes.Nodes.Cast<TreeNode>().Count(n => n.Text == "GT1"));
                 TreeView include = f.Get<TreeView>("treeSVInclude");
                 Check(include, "GT", true);
