@@ -477,7 +477,7 @@ namespace GTR2_Championship_Manager
             }
         }
 
-        private void treeChampionshipss_MouseClick(object sender, MouseEventArgs e)
+        private void treeChampionships_MouseClick(object sender, MouseEventArgs e)
         {
             TreeNode node = treeChampionships.GetNodeAt(e.X, e.Y);
             if (node != null)
@@ -486,17 +486,17 @@ namespace GTR2_Championship_Manager
             }
         }
 
-        private void treeChampionshipss_DoubleClick(object sender, EventArgs e)
+        private void treeChampionships_DoubleClick(object sender, EventArgs e)
         {
             tbtnEditChampionship_Click(sender, e);
         }
 
-        private void treeChampionshipss_AfterSelect(object sender, TreeViewEventArgs e)
+        private void treeChampionships_AfterSelect(object sender, TreeViewEventArgs e)
         {
             ShowChampionship(e.Node);
         }
 
-        private void treeChampionshipss_MouseDown(object sender, MouseEventArgs e)
+        private void treeChampionships_MouseDown(object sender, MouseEventArgs e)
         {
             TreeNode node = treeChampionships.GetNodeAt(e.X, e.Y);
             if (node != null)

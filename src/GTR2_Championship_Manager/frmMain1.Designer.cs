@@ -579,11 +579,11 @@ namespace GTR2_Championship_Manager
       this.treeChampionships.Name = "treeChampionships";
       this.treeChampionships.Size = new global::System.Drawing.Size(404, 408);
       this.treeChampionships.TabIndex = 51;
-      this.treeChampionships.MouseClick += new global::System.Windows.Forms.MouseEventHandler(this.treeChampionshipss_MouseClick);
-      this.treeChampionships.DoubleClick += new global::System.EventHandler(this.treeChampionshipss_DoubleClick);
-      this.treeChampionships.AfterSelect += new global::System.Windows.Forms.TreeViewEventHandler(this.treeChampionshipss_AfterSelect);
+      this.treeChampionships.MouseClick += new global::System.Windows.Forms.MouseEventHandler(this.treeChampionships_MouseClick);
+      this.treeChampionships.DoubleClick += new global::System.EventHandler(this.treeChampionships_DoubleClick);
+      this.treeChampionships.AfterSelect += new global::System.Windows.Forms.TreeViewEventHandler(this.treeChampionships_AfterSelect);
       this.treeChampionships.MouseMove += new global::System.Windows.Forms.MouseEventHandler(this.treeChampionships_MouseMove);
-      this.treeChampionships.MouseDown += new global::System.Windows.Forms.MouseEventHandler(this.treeChampionshipss_MouseDown);
+      this.treeChampionships.MouseDown += new global::System.Windows.Forms.MouseEventHandler(this.treeChampionships_MouseDown);
       // 
       // panel3
       // 

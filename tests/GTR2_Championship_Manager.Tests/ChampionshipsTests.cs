@@ -30,7 +30,7 @@ namespace GTR2_Championship_Manager.Tests
                 // The mouse selects the missing track's round.
                 cup.Expand();
                 Rectangle b = cup.Nodes[1].Bounds;
-                f.Call("treeChampionshipss_MouseDown", tree, new MouseEventArgs(MouseButtons.Left, 1, b.X + 2, b.Y + 2, 0));
+                f.Call("treeChampionships_MouseDown", tree, new MouseEventArgs(MouseButtons.Left, 1, b.X + 2, b.Y + 2, 0));
                 Assert.Same(cup.Nodes[1], tree.SelectedNode);
                 Assert.True(f.Get<Label>("lblMainNoTrackImage").Visible);
             }
