@@ -8,6 +8,7 @@ namespace GTR2_Championship_Manager
     {
         private void InitializeComponentPart3()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmMain1));
             this.panel6.Location = new System.Drawing.Point(384, 272);
             this.panel6.Name = "panel6";
             this.panel6.Size = new System.Drawing.Size(399, 203);
@@ -51,7 +52,7 @@ namespace GTR2_Championship_Manager
             this.toolStrip5.Text = "toolStrip5";
 
             this.tbtnAddVCPoints.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.tbtnAddVCPoints.Image = (System.Drawing.Image)(new System.ComponentModel.ComponentResourceManager(typeof(frmMain1)).GetObject("tbtnAddVCPoints.Image"));
+            this.tbtnAddVCPoints.Image = ((System.Drawing.Image)(resources.GetObject("tbtnAddVCPoints.Image")));
             this.tbtnAddVCPoints.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbtnAddVCPoints.Name = "tbtnAddVCPoints";
             this.tbtnAddVCPoints.Size = new System.Drawing.Size(23, 22);
@@ -60,7 +61,7 @@ namespace GTR2_Championship_Manager
             this.tbtnAddVCPoints.Click += new System.EventHandler(this.tbtnAddVCPoints_Click);
 
             this.tbtnEditVCPoints.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.tbtnEditVCPoints.Image = (System.Drawing.Image)(new System.ComponentModel.ComponentResourceManager(typeof(frmMain1)).GetObject("tbtnEditVCPoints.Image"));
+            this.tbtnEditVCPoints.Image = ((System.Drawing.Image)(resources.GetObject("tbtnEditVCPoints.Image")));
             this.tbtnEditVCPoints.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbtnEditVCPoints.Name = "tbtnEditVCPoints";
             this.tbtnEditVCPoints.Size = new System.Drawing.Size(23, 22);
@@ -69,7 +70,7 @@ namespace GTR2_Championship_Manager
             this.tbtnEditVCPoints.Click += new System.EventHandler(this.tbtnEditVCPoints_Click);
 
             this.tbtnDeleteVCPoints.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.tbtnDeleteVCPoints.Image = (System.Drawing.Image)(new System.ComponentModel.ComponentResourceManager(typeof(frmMain1)).GetObject("tbtnDeleteVCPoints.Image"));
+            this.tbtnDeleteVCPoints.Image = ((System.Drawing.Image)(resources.GetObject("tbtnDeleteVCPoints.Image")));
             this.tbtnDeleteVCPoints.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbtnDeleteVCPoints.Name = "tbtnDeleteVCPoints";
             this.tbtnDeleteVCPoints.Size = new System.Drawing.Size(23, 22);
@@ -78,7 +79,7 @@ namespace GTR2_Championship_Manager
             this.tbtnDeleteVCPoints.Click += new System.EventHandler(this.tbtnDeleteVCPoints_Click);
 
             this.tbtnApplyVCPoints.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.tbtnApplyVCPoints.Image = (System.Drawing.Image)(new System.ComponentModel.ComponentResourceManager(typeof(frmMain1)).GetObject("tbtnApplyVCPoints.Image"));
+            this.tbtnApplyVCPoints.Image = ((System.Drawing.Image)(resources.GetObject("tbtnApplyVCPoints.Image")));
             this.tbtnApplyVCPoints.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbtnApplyVCPoints.Name = "tbtnApplyVCPoints";
             this.tbtnApplyVCPoints.Size = new System.Drawing.Size(54, 22);
@@ -162,7 +163,7 @@ namespace GTR2_Championship_Manager
             this.toolStrip6.Text = "toolStrip6";
 
             this.tbtnApplyWP.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.tbtnApplyWP.Image = (System.Drawing.Image)(new System.ComponentModel.ComponentResourceManager(typeof(frmMain1)).GetObject("tbtnApplyWP.Image"));
+            this.tbtnApplyWP.Image = ((System.Drawing.Image)(resources.GetObject("tbtnApplyWP.Image")));
             this.tbtnApplyWP.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbtnApplyWP.Name = "tbtnApplyWP";
             this.tbtnApplyWP.Size = new System.Drawing.Size(54, 22);
@@ -356,7 +357,7 @@ namespace GTR2_Championship_Manager
             this.toolStrip4.Text = "toolStrip4";
 
             this.tbtnAddClass.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.tbtnAddClass.Image = (System.Drawing.Image)(new System.ComponentModel.ComponentResourceManager(typeof(frmMain1)).GetObject("tbtnAddClass.Image"));
+            this.tbtnAddClass.Image = ((System.Drawing.Image)(resources.GetObject("tbtnAddClass.Image")));
             this.tbtnAddClass.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbtnAddClass.Name = "tbtnAddClass";
             this.tbtnAddClass.Size = new System.Drawing.Size(23, 22);
@@ -368,7 +369,7 @@ namespace GTR2_Championship_Manager
             this.toolStripLabel5.Size = new System.Drawing.Size(150, 22);
 
             this.tbtnAllocateClass.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.tbtnAllocateClass.Image = (System.Drawing.Image)(new System.ComponentModel.ComponentResourceManager(typeof(frmMain1)).GetObject("tbtnAllocateClass.Image"));
+            this.tbtnAllocateClass.Image = ((System.Drawing.Image)(resources.GetObject("tbtnAllocateClass.Image")));
             this.tbtnAllocateClass.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbtnAllocateClass.Name = "tbtnAllocateClass";
             this.tbtnAllocateClass.Size = new System.Drawing.Size(23, 22);
@@ -377,7 +378,7 @@ namespace GTR2_Championship_Manager
 
             this.tbtnExpCollClass.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.tbtnExpCollClass.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.tbtnExpCollClass.Image = (System.Drawing.Image)(new System.ComponentModel.ComponentResourceManager(typeof(frmMain1)).GetObject("tbtnExpCollClass.Image"));
+            this.tbtnExpCollClass.Image = ((System.Drawing.Image)(resources.GetObject("tbtnExpCollClass.Image")));
             this.tbtnExpCollClass.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbtnExpCollClass.Name = "tbtnExpCollClass";
             this.tbtnExpCollClass.Size = new System.Drawing.Size(23, 22);
@@ -386,7 +387,7 @@ namespace GTR2_Championship_Manager
 
             this.tbtnRemClassification.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
             this.tbtnRemClassification.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.tbtnRemClassification.Image = (System.Drawing.Image)(new System.ComponentModel.ComponentResourceManager(typeof(frmMain1)).GetObject("tbtnRemClassification.Image"));
+            this.tbtnRemClassification.Image = ((System.Drawing.Image)(resources.GetObject("tbtnRemClassification.Image")));
             this.tbtnRemClassification.ImageTransparentColor = System.Drawing.Color.Magenta;
             this.tbtnRemClassification.Name = "tbtnRemClassification";
             this.tbtnRemClassification.Size = new System.Drawing.Size(23, 22);
