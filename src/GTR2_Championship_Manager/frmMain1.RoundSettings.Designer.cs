@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using TargaImage;
 
 namespace GTR2_Championship_Manager
 {

@@ -1,15 +1,7 @@
 using System;
 using System.Collections;
-using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.IO;
-using System.IO.Ports;
-using System.Net.Sockets;
-using System.Linq;
-using System.Security;
-using System.Security.Cryptography;
 using System.Windows.Forms;
-using TargaImage;
 
 namespace GTR2_Championship_Manager
 {
