@@ -12,7 +12,7 @@ namespace GTR2_Championship_Manager
     {
         // Championship keys of page 1's rules, in file order, and their controls (RuleControls).
         private static readonly string[] RuleKeys = { "Opponents", "OpponentStrength", "OpponentAggression", "FlagRules", "FullCourseYellow", "TimeScaledWeather", "DaylightAcceleration", "TireWear", "FuelUse", "MinimumPlacement" };
-        // Round keys after Track, in file and Tag order (§7).
+        // Round keys after Track, in file and Tag order.
         private static readonly string[] RoundKeys = { "Endurance", "StartFromPreviousFinish", "NoPoints", "DoublePoints", "NoDNFCars", "LapsAdded", "Weather", "StartMode", "MaxVehicles", "TrackTimes" };
         // The designer's values of the wizard pages' bars, checks and numbers, taken before the first change.
         private Dictionary<Control, string> WizardDefaults;

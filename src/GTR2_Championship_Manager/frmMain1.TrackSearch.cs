@@ -110,8 +110,7 @@ namespace GTR2_Championship_Manager
 
             // FindTrackIndex is zero-based; the label shows it one-based, e.g. index 0 of 5
             // matches reads "1 of 5".
-            int A = FindTrackIndex + 1;
-            lblFindTracksCount.Text = A.ToString() + " of " + lstTmpTrackIndex.Items.Count.ToString();
+            lblFindTracksCount.Text = (FindTrackIndex + 1).ToString() + " of " + lstTmpTrackIndex.Items.Count.ToString();
         }
         #endregion
 
