@@ -158,7 +158,7 @@ namespace GTR2_Championship_Manager
                 {
                     tag.Add(round["TrackTimes"] == "1" ? round[SessionKeys[i]] : sessions[i]);
                 }
-                treeSTracks.Nodes.Add(RoundText(round["Track"])).Tag = string.Join("`", tag.ToArray());
+                treeSTracks.Nodes.Add(RoundText(round["Track"])).Tag = string.Join("`", tag);
             }
 
             // Include/exclude checks and special classes.
@@ -224,8 +224,8 @@ namespace GTR2_Championship_Manager
             }
             lines.Add("  PointsSystem = " + cboDefaultPoints.Text);
             lines.Add("  Points = " + PointsOf(cboDefaultPoints.Text));
-            lines.Add("  Include = " + string.Join(",", CheckedKeywords(treeSVInclude).ToArray()));
-            lines.Add("  Exclude = " + string.Join(",", CheckedKeywords(treeSVExclude).ToArray()));
+            lines.Add("  Include = " + string.Join(",", CheckedKeywords(treeSVInclude)));
+            lines.Add("  Exclude = " + string.Join(",", CheckedKeywords(treeSVExclude)));
             string[] sessions = GetSessions("Def");
             for (int i = 0; i < SessionKeys.Length; i++)
             {
@@ -244,7 +244,7 @@ namespace GTR2_Championship_Manager
                 lines.Add("  Category");
                 lines.Add("  {");
                 lines.Add("    Name = " + node.Text);
-                lines.Add("    Classes = " + string.Join(",", classes.ToArray()));
+                lines.Add("    Classes = " + string.Join(",", classes));
                 string[] keys = { "PointsSystem", "Points", "WeightPenalties" };
                 for (int i = 0; i < keys.Length; i++)
                 {
@@ -287,10 +287,10 @@ namespace GTR2_Championship_Manager
             lines.Add("}");
             info.Add("");
             info.Add("Points system: " + cboDefaultPoints.Text);
-            info.Add("Categories: " + string.Join(", ", categories.ToArray()));
+            info.Add("Categories: " + string.Join(", ", categories));
 
-            File.WriteAllLines(gdb, lines.ToArray());
-            File.WriteAllLines(ChampionshipFile(gdb, ".txt"), info.ToArray());
+            File.WriteAllLines(gdb, lines);
+            File.WriteAllLines(ChampionshipFile(gdb, ".txt"), info);
             string icon = ChampionshipFile(gdb, "_ICON.tga");
             if (SeasonImageFile != "" && Path.GetFullPath(SeasonImageFile) != Path.GetFullPath(icon))
             {

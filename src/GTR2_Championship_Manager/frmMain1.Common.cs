@@ -199,7 +199,7 @@ namespace GTR2_Championship_Manager
                 {
                     values.Add(((CheckBox)SessionControl("chkSkip", prefix, s, "")).Checked ? "1" : "0");
                 }
-                sessions[i] = string.Join(",", values.ToArray());
+                sessions[i] = string.Join(",", values);
             }
             return sessions;
         }

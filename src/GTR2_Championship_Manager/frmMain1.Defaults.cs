@@ -100,7 +100,7 @@ namespace GTR2_Championship_Manager
             {
                 lines.Add(line);
             }
-            File.WriteAllLines(PointsFile, lines.ToArray());
+            File.WriteAllLines(PointsFile, lines);
             FillPointsCombo(cboDefaultPoints);
             FillPointsCombo(cboPointSystem);
         }
@@ -213,7 +213,7 @@ namespace GTR2_Championship_Manager
                 string[] values = row.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                 pairs.Add(int.Parse(values[0]) + ":" + values[1]);
             }
-            string line = name + "=" + string.Join(",", pairs.ToArray());
+            string line = name + "=" + string.Join(",", pairs);
             if (index < 0)
             {
                 lstTmpPoints.Items.Add(line);

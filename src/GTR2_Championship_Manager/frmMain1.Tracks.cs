@@ -463,7 +463,7 @@ namespace GTR2_Championship_Manager
             tag.Add(tMaxVehicles.Value.ToString());
             tag.Add(chkTrackTimes.Checked ? "1" : "0");
             tag.AddRange(GetSessions(""));
-            node.Tag = string.Join("`", tag.ToArray());
+            node.Tag = string.Join("`", tag);
             chkChanged.Checked = true;
             ShowPage(pnlTracks);
             ShowTrack(node);
